@@ -15,7 +15,7 @@ namespace Com.VC.Interfaces
 		/// <para> Called when receives a new chat message </para>
 		/// </summary>
 		/// <java-name>onChatMessageReceived</java-name>
-		[Register ("onChatMessageReceived", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "")]
+		[Register ("onChatMessageReceived", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "GetOnChatMessageReceived_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler:Com.VC.Interfaces.IDalnoTixListenerChatEventsCallbackInvoker, DalnoTixSDKBindingAndroid_1.3.3")]
 		void OnChatMessageReceived (string? p0, string? p1, string? p2, string? p3);
 	}
 
@@ -120,49 +120,49 @@ namespace Com.VC.Interfaces
 		/// <para> Called when receives invite into conference </para>
 		/// </summary>
 		/// <java-name>onInvite</java-name>
-		[Register ("onInvite", "(Ljava/lang/String;Ljava/lang/String;)V", "")]
+		[Register ("onInvite", "(Ljava/lang/String;Ljava/lang/String;)V", "GetOnInvite_Ljava_lang_String_Ljava_lang_String_Handler:Com.VC.Interfaces.IDalnoTixListenerConferenceEventsCallbackInvoker, DalnoTixSDKBindingAndroid_1.3.3")]
 		void OnInvite (string? peer, string? displayName);
 
 		/// <summary>
 		/// <para> Called when conference start </para>
 		/// </summary>
 		/// <java-name>onConferenceStart</java-name>
-		[Register ("onConferenceStart", "()V", "")]
+		[Register ("onConferenceStart", "()V", "GetOnConferenceStartHandler:Com.VC.Interfaces.IDalnoTixListenerConferenceEventsCallbackInvoker, DalnoTixSDKBindingAndroid_1.3.3")]
 		void OnConferenceStart ();
 
 		/// <summary>
 		/// <para>Called when conference end </para>
 		/// </summary>
 		/// <java-name>onConferenceEnd</java-name>
-		[Register ("onConferenceEnd", "()V", "")]
+		[Register ("onConferenceEnd", "()V", "GetOnConferenceEndHandler:Com.VC.Interfaces.IDalnoTixListenerConferenceEventsCallbackInvoker, DalnoTixSDKBindingAndroid_1.3.3")]
 		void OnConferenceEnd ();
 
 		/// <summary>
 		/// <para> Called when information about current record request </para>
 		/// </summary>
 		/// <java-name>onRecordRequest</java-name>
-		[Register ("onRecordRequest", "(Ljava/lang/String;Ljava/lang/String;)V", "")]
+		[Register ("onRecordRequest", "(Ljava/lang/String;Ljava/lang/String;)V", "GetOnRecordRequest_Ljava_lang_String_Ljava_lang_String_Handler:Com.VC.Interfaces.IDalnoTixListenerConferenceEventsCallbackInvoker, DalnoTixSDKBindingAndroid_1.3.3")]
 		void OnRecordRequest (string? message, string? sender);
 
 		/// <summary>
 		/// <para>Called when peer accept conference request</para>
 		/// </summary>
 		/// <java-name>onAccept</java-name>
-		[Register ("onAccept", "(Ljava/lang/String;Ljava/lang/String;)V", "")]
+		[Register ("onAccept", "(Ljava/lang/String;Ljava/lang/String;)V", "GetOnAccept_Ljava_lang_String_Ljava_lang_String_Handler:Com.VC.Interfaces.IDalnoTixListenerConferenceEventsCallbackInvoker, DalnoTixSDKBindingAndroid_1.3.3")]
 		void OnAccept (string? peer, string? displayName);
 
 		/// <summary>
 		/// <para>Called when peer reject conference request</para>
 		/// </summary>
 		/// <java-name>onReject</java-name>
-		[Register ("onReject", "(Ljava/lang/String;Ljava/lang/String;)V", "")]
+		[Register ("onReject", "(Ljava/lang/String;Ljava/lang/String;)V", "GetOnReject_Ljava_lang_String_Ljava_lang_String_Handler:Com.VC.Interfaces.IDalnoTixListenerConferenceEventsCallbackInvoker, DalnoTixSDKBindingAndroid_1.3.3")]
 		void OnReject (string? peer, string? displayName);
 
 		/// <summary>
 		/// <para> Called when peer doesn&apos;t respond to conference request</para>
 		/// </summary>
 		/// <java-name>onRejectTimeout</java-name>
-		[Register ("onRejectTimeout", "(Ljava/lang/String;Ljava/lang/String;)V", "")]
+		[Register ("onRejectTimeout", "(Ljava/lang/String;Ljava/lang/String;)V", "GetOnRejectTimeout_Ljava_lang_String_Ljava_lang_String_Handler:Com.VC.Interfaces.IDalnoTixListenerConferenceEventsCallbackInvoker, DalnoTixSDKBindingAndroid_1.3.3")]
 		void OnRejectTimeout (string? peer, string? displayName);
 	}
 
@@ -436,14 +436,14 @@ namespace Com.VC.Interfaces
 		/// <para> Called when login completed </para>
 		/// </summary>
 		/// <java-name>onLogin</java-name>
-		[Register ("onLogin", "(ZLjava/lang/String;)V", "")]
+		[Register ("onLogin", "(ZLjava/lang/String;)V", "GetOnLogin_ZLjava_lang_String_Handler:Com.VC.Interfaces.IDalnoTixListenerLoginEventsCallbackInvoker, DalnoTixSDKBindingAndroid_1.3.3")]
 		void OnLogin (bool success, string? errorText);
 
 		/// <summary>
 		/// <para> Called when logout completed </para>
 		/// </summary>
 		/// <java-name>onLogout</java-name>
-		[Register ("onLogout", "()V", "")]
+		[Register ("onLogout", "()V", "GetOnLogoutHandler:Com.VC.Interfaces.IDalnoTixListenerLoginEventsCallbackInvoker, DalnoTixSDKBindingAndroid_1.3.3")]
 		void OnLogout ();
 	}
 

@@ -327,51 +327,6 @@ namespace Com.VC.Interfaces
 
     }
 
-    [global::Android.Runtime.Register("com/vc/interfaces/DalnoTixListener$ChatEventsCallback", "", "Com.VC.Interfaces.IDalnoTixListenerChatEventsCallbackInvoker")]
-    public interface IDalnoTixListenerChatEventsCallback : global::System.IDisposable, global::Android.Runtime.IJavaObject
-    {
-
-        [global::Android.Runtime.Register ("onChatMessageReceived", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "GetOnChatMessageReceived_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler:Com.VC.Interfaces.IDalnoTixListenerChatEventsCallbackInvoker, DalnoTixSDKBindingAndroid_1.3.3")]
-        void OnChatMessageReceived (string p0, string p1, string p2, string p3);
-    }
-
-    [global::Android.Runtime.Register("com/vc/interfaces/DalnoTixListener$LoginEventsCallback", "", "Com.VC.Interfaces.IDalnoTixListenerLoginEventsCallbackInvoker")]
-    public interface IDalnoTixListenerLoginEventsCallback : global::System.IDisposable, global::Android.Runtime.IJavaObject
-    {
-
-        [global::Android.Runtime.Register ("onLogin", "(ZLjava/lang/String;)V", "GetOnLogin_ZLjava_lang_String_Handler:Com.VC.Interfaces.IDalnoTixListenerLoginEventsCallbackInvoker, DalnoTixSDKBindingAndroid_1.3.3")]
-        void OnLogin (bool p0, string p1);
-
-        [global::Android.Runtime.Register ("onLogout", "()V", "GetOnLogoutHandler:Com.VC.Interfaces.IDalnoTixListenerLoginEventsCallbackInvoker, DalnoTixSDKBindingAndroid_1.3.3")]
-        void OnLogout ();
-    }
-
-    [global::Android.Runtime.Register("com/vc/interfaces/DalnoTixListener$ConferenceEventsCallback", "", "Com.VC.Interfaces.IDalnoTixListenerConferenceEventsCallbackInvoker")]
-    public interface IDalnoTixListenerConferenceEventsCallback : global::System.IDisposable, global::Android.Runtime.IJavaObject
-    {
-
-        [global::Android.Runtime.Register ("onAccept", "(Ljava/lang/String;Ljava/lang/String;)V", "GetOnAccept_Ljava_lang_String_Ljava_lang_String_Handler:Com.VC.Interfaces.IDalnoTixListenerConferenceEventsCallbackInvoker, DalnoTixSDKBindingAndroid_1.3.3")]
-        void OnAccept (string p0, string p1);
-
-        [global::Android.Runtime.Register ("onConferenceEnd", "()V", "GetOnConferenceEndHandler:Com.VC.Interfaces.IDalnoTixListenerConferenceEventsCallbackInvoker, DalnoTixSDKBindingAndroid_1.3.3")]
-        void OnConferenceEnd ();
-
-        [global::Android.Runtime.Register ("onConferenceStart", "()V", "GetOnConferenceStartHandler:Com.VC.Interfaces.IDalnoTixListenerConferenceEventsCallbackInvoker, DalnoTixSDKBindingAndroid_1.3.3")]
-        void OnConferenceStart ();
-
-        [global::Android.Runtime.Register ("onInvite", "(Ljava/lang/String;Ljava/lang/String;)V", "GetOnInvite_Ljava_lang_String_Ljava_lang_String_Handler:Com.VC.Interfaces.IDalnoTixListenerConferenceEventsCallbackInvoker, DalnoTixSDKBindingAndroid_1.3.3")]
-        void OnInvite (string p0, string p1);
-
-        [global::Android.Runtime.Register ("onRecordRequest", "(Ljava/lang/String;Ljava/lang/String;)V", "GetOnRecordRequest_Ljava_lang_String_Ljava_lang_String_Handler:Com.VC.Interfaces.IDalnoTixListenerConferenceEventsCallbackInvoker, DalnoTixSDKBindingAndroid_1.3.3")]
-        void OnRecordRequest (string p0, string p1);
-
-        [global::Android.Runtime.Register ("onReject", "(Ljava/lang/String;Ljava/lang/String;)V", "GetOnReject_Ljava_lang_String_Ljava_lang_String_Handler:Com.VC.Interfaces.IDalnoTixListenerConferenceEventsCallbackInvoker, DalnoTixSDKBindingAndroid_1.3.3")]
-        void OnReject (string p0, string p1);
-
-        [global::Android.Runtime.Register ("onRejectTimeout", "(Ljava/lang/String;Ljava/lang/String;)V", "GetOnRejectTimeout_Ljava_lang_String_Ljava_lang_String_Handler:Com.VC.Interfaces.IDalnoTixListenerConferenceEventsCallbackInvoker, DalnoTixSDKBindingAndroid_1.3.3")]
-        void OnRejectTimeout (string p0, string p1);
-    }
-
     [global::Android.Runtime.Register("com/vc/interfaces/DalnoTixListener$ServerStatusEventsCallback", "", "Com.VC.Interfaces.IDalnoTixListenerServerStatusEventsCallbackInvoker")]
     public interface IDalnoTixListenerServerStatusEventsCallback : global::System.IDisposable, global::Android.Runtime.IJavaObject
     {
