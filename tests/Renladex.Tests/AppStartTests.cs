@@ -33,5 +33,16 @@ namespace Renladex.Tests
 			Assert.Same (activity, sdk.AppContext);
 			Assert.Equal ("OnServerStatus (True, ru10.dalnotix.net, 4307)", listener.Events [0]);
 		}
+
+		[Fact]
+		public void TheAppCarriesItsResourceIdsAsAaptGaveThem ()
+		{
+			Type font = typeof (MainActivity).Assembly.GetType ("Renladex.Android.Resource+Font", true);
+
+			Assert.Equal (0x7f090000, font.GetField ("font").GetRawConstantValue ());
+			Assert.Equal (0x7f090001, font.GetField ("FuturaPT_Book").GetRawConstantValue ());
+			Assert.Equal (0x7f090002, font.GetField ("FuturaPT_Demi").GetRawConstantValue ());
+			Assert.Equal (0x7f090003, font.GetField ("FuturaPT_Medium").GetRawConstantValue ());
+		}
 	}
 }
