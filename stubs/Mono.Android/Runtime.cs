@@ -55,11 +55,6 @@ namespace Android.Runtime
 			this.value = value;
 		}
 
-		public JValue (long value)
-		{
-			this.value = value;
-		}
-
 		public JValue (IntPtr value)
 		{
 			this.value = (long) value;
