@@ -119,26 +119,32 @@ namespace com.vc
 		// "host:port" for a valid address, null for an empty or invalid one.
 		public string checkServer (string server)
 		{
+			return ParseServer (server, out string serverHost, out int serverPort) ? serverHost + ":" + serverPort : null;
+		}
+
+		// A valid address has no blanks, a host and an optional port 1-65535 (else the default port).
+		static bool ParseServer (string server, out string serverHost, out int serverPort)
+		{
+			serverHost = server;
+			serverPort = DefaultPort;
 			if (string.IsNullOrEmpty (server) || server.Any (char.IsWhiteSpace))
-				return null;
+				return false;
 			int colon = server.LastIndexOf (':');
-			int serverPort = DefaultPort;
-			if (colon == 0 || colon > 0 && !(int.TryParse (server.Substring (colon + 1), out serverPort) && serverPort >= 1 && serverPort <= 65535))
-				return null;
-			return (colon < 0 ? server : server.Substring (0, colon)) + ":" + serverPort;
+			if (colon < 0)
+				return true;
+			serverHost = server.Substring (0, colon);
+			return colon > 0 && int.TryParse (server.Substring (colon + 1), out serverPort) && serverPort >= 1 && serverPort <= 65535;
 		}
 
 		public void connectToServer (string server)
 		{
 			if (!started)
 				return;
-			string address = checkServer (server);
-			if (address == null) {
+			if (!ParseServer (server, out string serverHost, out int serverPort)) {
 				onServerStatus (false, server, 0);
 				return;
 			}
-			int colon = address.LastIndexOf (':');
-			onServerStatus (true, address.Substring (0, colon), int.Parse (address.Substring (colon + 1)));
+			onServerStatus (true, serverHost, serverPort);
 			serverStateChanged ();
 		}
 
