@@ -176,6 +176,11 @@ namespace Android.Runtime
 			}
 		}
 
+		static bool Fits (ParameterInfo [] parameters, List<char> letters)
+		{
+			return parameters.Length == letters.Count && parameters.Select ((p, i) => Fits (p.ParameterType, letters [i])).All (fits => fits);
+		}
+
 		static object Invoke (Func<object> call)
 		{
 			try {
@@ -193,9 +198,7 @@ namespace Android.Runtime
 			List<char> letters = ParameterLetters (method.Signature);
 			if (target is IJavaObject)
 				return CallManagedPeer (jobject, target.GetType (), method, letters, args);
-			MethodInfo found = (target == null ? method.Class.Type : target.GetType ()).GetMethods ().First (m => m.Name == method.Name
-					&& m.GetParameters ().Length == letters.Count
-					&& m.GetParameters ().Select ((p, i) => Fits (p.ParameterType, letters [i])).All (fits => fits));
+			MethodInfo found = (target == null ? method.Class.Type : target.GetType ()).GetMethods ().First (m => m.Name == method.Name && Fits (m.GetParameters (), letters));
 			object [] values = letters.Select ((letter, i) => letter == 'L' ? FromHandle ((IntPtr) args [i].Read (letter)) : args [i].Read (letter)).ToArray ();
 			return Invoke (() => found.Invoke (target, values));
 		}
