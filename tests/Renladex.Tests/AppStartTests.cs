@@ -1,27 +1,11 @@
 using System;
-using Com.VC;
 using Renladex.Android;
 using Xunit;
 
 namespace Renladex.Tests
 {
-	public class AppStartTests : IDisposable
+	public class AppStartTests : SdkTest
 	{
-		readonly DalnoTixSDK sdk = DalnoTixSDK.Instance;
-		readonly RecordingListener listener = new RecordingListener ();
-
-		public AppStartTests ()
-		{
-			sdk.Stop ();
-			sdk.AddDalnotixListener (listener);
-		}
-
-		public void Dispose ()
-		{
-			sdk.RemoveDalnotixListener (listener);
-			sdk.Stop ();
-		}
-
 		[Fact]
 		public void OpeningTheLauncherActivityTitlesItAndStartsTheSdkOnTheDefaultServer ()
 		{

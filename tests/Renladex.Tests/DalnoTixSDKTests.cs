@@ -11,27 +11,13 @@ using Xunit;
 namespace Renladex.Tests
 {
 	// The binding as an app calls it; the Java SDK behind it is the stand-in in stubs/DalnoTixSDK.
-	public class DalnoTixSDKTests : IDisposable
+	public class DalnoTixSDKTests : SdkTest
 	{
 		const string Server = "ru10.dalnotix.net";
 		const string Me = "patient@clinic.example";
 		const string Doctor = "doctor@clinic.example";
 
-		readonly DalnoTixSDK sdk = DalnoTixSDK.Instance;
-		readonly RecordingListener listener = new RecordingListener ();
 		readonly Activity app = new Activity ();
-
-		public DalnoTixSDKTests ()
-		{
-			sdk.Stop ();
-			sdk.AddDalnotixListener (listener);
-		}
-
-		public void Dispose ()
-		{
-			sdk.RemoveDalnotixListener (listener);
-			sdk.Stop ();
-		}
 
 		void LogIn ()
 		{
