@@ -24,8 +24,6 @@ namespace Android.App
 	public sealed class ActivityAttribute : Attribute
 	{
 		public bool MainLauncher { get; set; }
-
-		public string Label { get; set; }
 	}
 
 	public class Activity : Context

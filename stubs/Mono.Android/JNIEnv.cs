@@ -171,7 +171,6 @@ namespace Android.Runtime
 			switch (letter) {
 			case 'Z': return type == typeof (bool);
 			case 'I': return type == typeof (int);
-			case 'J': return type == typeof (long);
 			default: return !type.IsValueType;
 			}
 		}

@@ -69,7 +69,6 @@ namespace Android.Runtime
 			switch (letter) {
 			case 'Z': return value != 0;
 			case 'I': return (int) value;
-			case 'J': return value;
 			default: return (IntPtr) value;
 			}
 		}
